@@ -1,0 +1,99 @@
+using Girls_Hub.Models;
+using System.Collections.Generic;
+using System.IO;
+using System.Web.Mvc;
+
+
+namespace Girls_Hub.Controllers
+{
+    public class ProductController : Controller
+    {
+        IProduct prod;
+        public ProductController(IProduct p)
+        {
+            prod = p;
+        }
+
+        public ActionResult Product()
+        {
+            return View();
+        }
+
+        [HttpPost]
+        public ViewResult add(Product product)
+        {
+            for (int i = 0; i < Request.Files.Count; i++)
+            {
+                var file = Request.Files[i];
+                file.SaveAs(Server.MapPath("~\\Files\\" + Path.GetFileName(file.FileName)));
+            }
+            string str = Request["Category"];
+            string st = "Select Category";
+
+            if (str.Equals(st))
+            {
+                return View("~/views/product/Alert.cshtml");
+            }
+            string[] s = str.Split('.');
+            int catId = int.Parse(s[0]);
+            product.CategoryId = catId;
+            prod.save(product);
+
+            return View("~/views/product/Product.cshtml");
+        }
+
+        public ActionResult Alert()
+        {
+            return View();
+        }
+
+        public ActionResult GetProduct()
+        {
+            var myEntities = new Database1Entities7();
+            List<string> list = new List<string>();
+
+            for (int i = 0; i < 4; i++)
+            {
+                list.Add(Url.Content("~\\Files\\" + i + ".jpg"));
+            }
+            ViewBag.x = list;
+
+            return View(prod.get());
+        }
+
+        public ActionResult DeleteProduct()
+        {
+            return View(prod.removeProduct());
+        }
+
+        public ActionResult Delete(int id)
+        {
+            prod.remove(id);
+            return RedirectToAction("Product");
+        }
+
+        public ActionResult UpdateProduct()
+        {
+            return View(prod.editProduct());
+        }
+
+        public ActionResult UpdateProductMenu(int id)
+        {
+            return View(prod.editProductMenu(id));
+        }
+
+        public ActionResult UpdateProductConfirm(Product product)
+        {
+            string str = Request["Category"];
+            string st = "Select Category";
+            if (!str.Equals(st))
+            {
+                string[] s = str.Split('.');
+                int catId = int.Parse(s[0]);
+                product.CategoryId = catId;
+                prod.editProductConfirm(product);
+            }
+            return RedirectToAction("Product");
+        }
+    }
+}

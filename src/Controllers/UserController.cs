@@ -1,0 +1,58 @@
+using Girls_Hub.Models;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Mvc.Ajax;
+
+namespace Girls_Hub.Controllers
+{
+    public class UserController : Controller
+    {
+        private IUser user;
+
+        public UserController(IUser u)
+        {
+            user = u;
+        }
+
+        //Directs the user to- User Profile page
+        public ActionResult User()
+        {
+            return View();
+        }
+
+        //Checks whether the given username is already taken
+        public JsonResult CheckUserName()
+        {
+            var entities = new Database1Entities7();
+            var userName = Request["n"];
+            bool n = false;
+            n = entities.Users.Any(x => x.name == userName);
+            if (userName == null)
+            {
+                n = false;
+            }
+
+            return Json(n, JsonRequestBehavior.AllowGet);
+        }
+
+        //Adds the new user to the list of Users
+        [HttpPostAttribute]
+        public ActionResult addUser(User u)
+        {
+            if (ModelState.IsValid)
+            {
+                user.save(u);
+            }
+            ActionResult ActionResult = View("~/views/account/Register.cshtml");
+            return ActionResult;
+        }
+
+        //Get the list of User from the database
+        public ActionResult GetUser()
+        {
+
+            return View(user.get());
+        }
+    }
+}
