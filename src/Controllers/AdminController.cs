@@ -33,7 +33,7 @@ namespace Girls_Hub.Controllers
         public ViewResult AddAdmin(Admin a)
         {
             admin.save(a);
-            return View("~/views/admin/AdminMenu.cshtml");
+            return View("~/Views/Admin/AdminMenu.cshtml");
 
         }
 

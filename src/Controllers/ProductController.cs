@@ -32,14 +32,14 @@ namespace Girls_Hub.Controllers
 
             if (str.Equals(st))
             {
-                return View("~/views/product/Alert.cshtml");
+                return View("~/Views/Product/Alert.cshtml");
             }
             string[] s = str.Split('.');
             int catId = int.Parse(s[0]);
             product.CategoryId = catId;
             prod.save(product);
 
-            return View("~/views/product/Product.cshtml");
+            return View("~/Views/Product/Product.cshtml");
         }
 
         public ActionResult Alert()

@@ -44,7 +44,7 @@ namespace Girls_Hub.Controllers
             {
                 user.save(u);
             }
-            ActionResult ActionResult = View("~/views/account/Register.cshtml");
+            ActionResult ActionResult = View("~/Views/Account/Register.cshtml");
             return ActionResult;
         }
 

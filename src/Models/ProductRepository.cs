@@ -13,7 +13,6 @@ namespace Girls_Hub.Models
         public ProductRepository()
         {
             var entity = new Database1Entities7();
-            entity.Configuration.ProxyCreationEnabled = false;
         }
         //Adds the new product to the list
         public void save(Product p)

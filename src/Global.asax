@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Girls_Hub.MvcApplication" Language="C#" %>

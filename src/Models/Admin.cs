@@ -1,0 +1,9 @@
+namespace Girls_Hub.Models
+{
+    public partial class Admin
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string Password { get; set; }
+    }
+}
