@@ -25,7 +25,7 @@ namespace Girls_Hub.Controllers
             for (int i = 0; i < Request.Files.Count; i++)
             {
                 var file = Request.Files[i];
-                file.SaveAs(Server.MapPath("~\\Files\\" + Path.GetFileName(file.FileName)));
+                file.SaveAs(Server.MapPath("~/Files/" + Path.GetFileName(file.FileName)));
             }
             string str = Request["Category"];
             string st = "Select Category";
