@@ -39,13 +39,17 @@ namespace Girls_Hub.Tests
             Assert.Equal("~/Views/Admin/AdminMenu.cshtml", result.ViewName);
             var admins = (List<Admin>)((ViewResult)controller.GetAdmin()).Model;
             Assert.Equal(new[] { "ann", "bob" }, admins.Select(a => a.Name));
+            Assert.NotEqual("pw2", admins[1].Password);
         }
 
         [Fact]
-        public void VerifyRedirectsByPassword()
+        public void VerifyRedirectsByPasswordAndLogsInOnlyTheRightOne()
         {
-            var right = (RedirectToRouteResult)controller.verify(new Admin { Name = "ann", Password = "pw" });
+            var session = Mock.Get(Fake.Request(controller, "n", null).Object.Session);
             var wrong = (RedirectToRouteResult)controller.verify(new Admin { Name = "ann", Password = "bad" });
+            session.VerifySet(s => s["Admin"] = It.IsAny<object>(), Times.Never());
+            var right = (RedirectToRouteResult)controller.verify(new Admin { Name = "ann", Password = "pw" });
+            session.VerifySet(s => s["Admin"] = "ann");
             Assert.Equal("Admin", right.RouteValues["action"]);
             Assert.Equal("LoginAdmin", wrong.RouteValues["action"]);
         }
@@ -57,7 +61,7 @@ namespace Girls_Hub.Tests
             controller.UpdateAdminConfirm(new Admin { Id = id, Name = "anne", Password = "new" });
             var admin = (Admin)((ViewResult)controller.UpdateAdminMenu(id)).Model;
             Assert.Equal("anne", admin.Name);
-            Assert.Equal("new", admin.Password);
+            Assert.True(new AdminRepository().verify(new Admin { Name = "anne", Password = "new" }));
 
             var result = (RedirectToRouteResult)controller.Delete(id);
             Assert.Equal("AdminMenu", result.RouteValues["action"]);

@@ -21,16 +21,23 @@ namespace Girls_Hub.Tests
             controller = new ProductController(repository);
         }
 
-        [Fact]
-        public void AddSavesUnderChosenCategoryAndSavesFileThenLists()
+        //Posts the form with Category 4.Jackets and one file of the given name
+        private Mock<HttpPostedFileBase> PostFile(string name)
         {
             var context = Fake.Request(controller, "Category", "4.Jackets");
             var file = new Mock<HttpPostedFileBase>();
-            file.Setup(f => f.FileName).Returns("pic.jpg");
+            file.Setup(f => f.FileName).Returns(name);
             context.Setup(c => c.Request.Files.Count).Returns(1);
             context.Setup(c => c.Request.Files[0]).Returns(file.Object);
+            context.Setup(c => c.Server.MapPath("~/Files/" + name)).Returns(Path.Combine(Path.GetTempPath(), name));
+            return file;
+        }
+
+        [Fact]
+        public void AddSavesUnderChosenCategoryAndSavesFileThenLists()
+        {
+            var file = PostFile("pic.jpg");
             var path = Path.Combine(Path.GetTempPath(), "pic.jpg");
-            context.Setup(c => c.Server.MapPath("~/Files/pic.jpg")).Returns(path);
 
             var result = controller.add(new Product { Title = "Denim", Cost = 40 });
 
@@ -43,6 +50,15 @@ namespace Girls_Hub.Tests
             var product = ((List<Product>)list.Model).Single();
             Assert.Equal(new object[] { "Denim", 4 }, new object[] { product.Title, product.CategoryId });
             Assert.Equal("~\\Files\\3.jpg", ((List<string>)list.ViewBag.x)[3]);
+        }
+
+        [Fact]
+        public void AddRefusesAFileThatIsNoPicture()
+        {
+            var file = PostFile("page.aspx");
+            Assert.Equal("~/Views/Product/Alert.cshtml", controller.add(new Product { Title = "Denim" }).ViewName);
+            file.Verify(f => f.SaveAs(It.IsAny<string>()), Times.Never());
+            Assert.Empty(repository.get());
         }
 
         [Fact]

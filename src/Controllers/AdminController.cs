@@ -4,6 +4,7 @@ using System.Web.Mvc;
 
 namespace Girls_Hub.Controllers
 {
+    [AdminAuthorize]
     public class AdminController : Controller
     {
         IAdmin admin;
@@ -19,10 +20,12 @@ namespace Girls_Hub.Controllers
         {
             return View();
         }
+        [AllowAnonymous]
         public ActionResult Login()
         {
             return View();
         }
+        [AllowAnonymous]
         public ActionResult LoginAdmin()
         {
             return View();
@@ -71,6 +74,7 @@ namespace Girls_Hub.Controllers
 
 
         [HttpPost]
+        [AllowAnonymous]
         public ActionResult verify(Admin a)
         {
             bool flag = false;
@@ -80,6 +84,7 @@ namespace Girls_Hub.Controllers
             }
             if (flag == true)
             {
+                Session["Admin"] = a.Name;
                 return RedirectToAction("Admin");
             }
             else
@@ -95,6 +100,7 @@ namespace Girls_Hub.Controllers
             var request = new { userName = Request["n"] };
             bool flag = false;
             flag = myEntities.Admins.Any(x => x.Name == request.userName);
+            myEntities.Dispose();
             if (request.userName == null)
             {
                 flag = false;

@@ -1,11 +1,13 @@
 using Girls_Hub.Models;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Web.Mvc;
 
 
 namespace Girls_Hub.Controllers
 {
+    [AdminAuthorize]
     public class ProductController : Controller
     {
         IProduct prod;
@@ -22,17 +24,21 @@ namespace Girls_Hub.Controllers
         [HttpPost]
         public ViewResult add(Product product)
         {
-            for (int i = 0; i < Request.Files.Count; i++)
-            {
-                var file = Request.Files[i];
-                file.SaveAs(Server.MapPath("~/Files/" + Path.GetFileName(file.FileName)));
-            }
             string str = Request["Category"];
             string st = "Select Category";
 
             if (str.Equals(st))
             {
                 return View("~/Views/Product/Alert.cshtml");
+            }
+            for (int i = 0; i < Request.Files.Count; i++)
+            {
+                var file = Request.Files[i];
+                if (!new[] { ".jpg", ".jpeg", ".png", ".gif" }.Contains(Path.GetExtension(file.FileName).ToLower()))
+                {
+                    return View("~/Views/Product/Alert.cshtml");
+                }
+                file.SaveAs(Server.MapPath("~/Files/" + Path.GetFileName(file.FileName)));
             }
             string[] s = str.Split('.');
             int catId = int.Parse(s[0]);
@@ -50,6 +56,7 @@ namespace Girls_Hub.Controllers
         public ActionResult GetProduct()
         {
             var myEntities = new Database1Entities7();
+            myEntities.Dispose();
             List<string> list = new List<string>();
 
             for (int i = 0; i < 4; i++)

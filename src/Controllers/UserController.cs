@@ -28,6 +28,7 @@ namespace Girls_Hub.Controllers
             var userName = Request["n"];
             bool n = false;
             n = entities.Users.Any(x => x.name == userName);
+            entities.Dispose();
             if (userName == null)
             {
                 n = false;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
+using System.Web.Helpers;
 using System.ComponentModel.DataAnnotations;
 
 namespace Girls_Hub.Models
@@ -16,6 +17,7 @@ namespace Girls_Hub.Models
         public void save(Admin a) {
             using (var entity = new Database1Entities7())
             {
+                a.Password = Crypto.HashPassword(a.Password ?? "");
                 entity.Admins.Add(a);
                 entity.SaveChanges();
             }
@@ -45,7 +47,10 @@ namespace Girls_Hub.Models
             using (var entity = new Database1Entities7())
             {
                 var v = entity.Admins.Find(id);
-                entity.Admins.Remove(v);
+                if (v != null)
+                {
+                    entity.Admins.Remove(v);
+                }
                 entity.SaveChanges();
             }
         }
@@ -76,8 +81,16 @@ namespace Girls_Hub.Models
             using(var entity = new Database1Entities7())
             {
                 var user = entity.Admins.Find(admin.Id);
+                if (user == null)
+                {
+                    return;
+                }
                 user.Name = admin.Name;
-                user.Password = admin.Password;
+                //An empty password field keeps the admin's password
+                if (admin.Password != null)
+                {
+                    user.Password = Crypto.HashPassword(admin.Password);
+                }
                 entity.SaveChanges();
             }
         }
@@ -91,7 +104,7 @@ namespace Girls_Hub.Models
                 Admin admins = admin.FirstOrDefault();
                 while (admins != null)
                 {
-                    if (admins.Name == a.Name && admins.Password == a.Password)
+                    if (admins.Name == a.Name && Crypto.VerifyHashedPassword(admins.Password, a.Password ?? ""))
                     {
                         flag = true;
                     }

@@ -13,6 +13,7 @@ namespace Girls_Hub.Models
         public ProductRepository()
         {
             var entity = new Database1Entities7();
+            entity.Dispose();
         }
         //Adds the new product to the list
         public void save(Product p)
@@ -49,7 +50,10 @@ namespace Girls_Hub.Models
             using (var entity = new Database1Entities7())
             {
                 var v = entity.Products.Find(id);
-                entity.Products.Remove(v);
+                if (v != null)
+                {
+                    entity.Products.Remove(v);
+                }
                 entity.SaveChanges();
             }
         }
@@ -81,6 +85,10 @@ namespace Girls_Hub.Models
             using(var entity = new Database1Entities7())
             {
                 var prod = entity.Products.Find(product.Id);
+                if (prod == null)
+                {
+                    return;
+                }
                 prod.Title = product.Title;
                 prod.CategoryId = product.CategoryId;
                 prod.Description = product.Description;

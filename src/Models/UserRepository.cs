@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
+using System.Web.Helpers;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 
@@ -25,6 +26,7 @@ namespace Girls_Hub.Models
         public void save(User u) {
             using (var entity = new Database1Entities7())
             {
+                u.Password = Crypto.HashPassword(u.Password);
                 entity.Users.Add(u);
                 entity.SaveChanges();
             }
