@@ -97,15 +97,14 @@ namespace Girls_Hub.Controllers
         public JsonResult CheckAdminName()
         {
             var myEntities = new Database1Entities7();
-            var request = new { userName = Request["n"] };
-            bool flag = false;
-            flag = myEntities.Admins.Any(x => x.Name == request.userName);
+            var userName = Request["n"];
+            bool taken = myEntities.Admins.Any(x => x.Name == userName);
             myEntities.Dispose();
-            if (request.userName == null)
+            if (userName == null)
             {
-                flag = false;
+                taken = false;
             }
-            return Json(flag, JsonRequestBehavior.AllowGet);
+            return Json(taken, JsonRequestBehavior.AllowGet);
         }
     }
 }

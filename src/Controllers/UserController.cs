@@ -26,27 +26,25 @@ namespace Girls_Hub.Controllers
         {
             var entities = new Database1Entities7();
             var userName = Request["n"];
-            bool n = false;
-            n = entities.Users.Any(x => x.name == userName);
+            bool taken = entities.Users.Any(x => x.name == userName);
             entities.Dispose();
             if (userName == null)
             {
-                n = false;
+                taken = false;
             }
 
-            return Json(n, JsonRequestBehavior.AllowGet);
+            return Json(taken, JsonRequestBehavior.AllowGet);
         }
 
         //Adds the new user to the list of Users
-        [HttpPostAttribute]
+        [HttpPost]
         public ActionResult addUser(User u)
         {
             if (ModelState.IsValid)
             {
                 user.save(u);
             }
-            ActionResult ActionResult = View("~/Views/Account/Register.cshtml");
-            return ActionResult;
+            return View("~/Views/Account/Register.cshtml");
         }
 
         //Get the list of User from the database
