@@ -69,8 +69,7 @@ namespace Girls_Hub.Models
             Admin admin;
             using (var entity = new Database1Entities7())
             {
-                var v = entity.Admins.Find(id);
-                admin = v;   
+                admin = entity.Admins.Find(id);
             }
             return admin;
         }
@@ -80,16 +79,16 @@ namespace Girls_Hub.Models
         {
             using(var entity = new Database1Entities7())
             {
-                var user = entity.Admins.Find(admin.Id);
-                if (user == null)
+                var stored = entity.Admins.Find(admin.Id);
+                if (stored == null)
                 {
                     return;
                 }
-                user.Name = admin.Name;
+                stored.Name = admin.Name;
                 //An empty password field keeps the admin's password
                 if (admin.Password != null)
                 {
-                    user.Password = Crypto.HashPassword(admin.Password);
+                    stored.Password = Crypto.HashPassword(admin.Password);
                 }
                 entity.SaveChanges();
             }
@@ -100,16 +99,16 @@ namespace Girls_Hub.Models
             bool flag = false;
             using (var entity = new Database1Entities7())
             {
-                var admin = new List<Admin>(entity.Admins);
-                Admin admins = admin.FirstOrDefault();
-                while (admins != null)
+                var admins = new List<Admin>(entity.Admins);
+                Admin admin = admins.FirstOrDefault();
+                while (admin != null)
                 {
-                    if (admins.Name == a.Name && Crypto.VerifyHashedPassword(admins.Password, a.Password ?? ""))
+                    if (admin.Name == a.Name && Crypto.VerifyHashedPassword(admin.Password, a.Password ?? ""))
                     {
                         flag = true;
                     }
-                    admin.Remove(admins);
-                    admins = admin.FirstOrDefault();
+                    admins.Remove(admin);
+                    admin = admins.FirstOrDefault();
                 }
 
             }

@@ -73,8 +73,7 @@ namespace Girls_Hub.Models
             Product product;
             using (var entity = new Database1Entities7())
             {
-                var v = entity.Products.Find(id);
-                product = v;   
+                product = entity.Products.Find(id);
             }
             return product;
         }
