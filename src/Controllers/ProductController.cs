@@ -24,10 +24,9 @@ namespace Girls_Hub.Controllers
         [HttpPost]
         public ViewResult add(Product product)
         {
-            string str = Request["Category"];
-            string st = "Select Category";
+            string category = Request["Category"];
 
-            if (str.Equals(st))
+            if (category.Equals("Select Category"))
             {
                 return View("~/Views/Product/Alert.cshtml");
             }
@@ -40,9 +39,7 @@ namespace Girls_Hub.Controllers
                 }
                 file.SaveAs(Server.MapPath("~/Files/" + Path.GetFileName(file.FileName)));
             }
-            string[] s = str.Split('.');
-            int catId = int.Parse(s[0]);
-            product.CategoryId = catId;
+            product.CategoryId = int.Parse(category.Split('.')[0]);
             prod.save(product);
 
             return View("~/Views/Product/Product.cshtml");
@@ -91,13 +88,10 @@ namespace Girls_Hub.Controllers
 
         public ActionResult UpdateProductConfirm(Product product)
         {
-            string str = Request["Category"];
-            string st = "Select Category";
-            if (!str.Equals(st))
+            string category = Request["Category"];
+            if (!category.Equals("Select Category"))
             {
-                string[] s = str.Split('.');
-                int catId = int.Parse(s[0]);
-                product.CategoryId = catId;
+                product.CategoryId = int.Parse(category.Split('.')[0]);
                 prod.editProductConfirm(product);
             }
             return RedirectToAction("Product");
