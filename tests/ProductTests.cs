@@ -49,7 +49,7 @@ namespace Girls_Hub.Tests
             var list = (ViewResult)controller.GetProduct();
             var product = ((List<Product>)list.Model).Single();
             Assert.Equal(new object[] { "Denim", 4 }, new object[] { product.Title, product.CategoryId });
-            Assert.Equal("~\\Files\\3.jpg", ((List<string>)list.ViewBag.x)[3]);
+            Assert.Equal("~\\Files\\3.jpg", ((List<string>)list.ViewBag.Pictures)[3]);
         }
 
         [Fact]

@@ -12,33 +12,33 @@ namespace Girls_Hub.Controllers
         //-----------------Page Items----------------------
         public ActionResult C1()
         {
-            ViewBag.x = Url.Content("~\\clothes\\C1.png");
+            ViewBag.Picture = Url.Content("~\\clothes\\C1.png");
             return View();
         }
         public ActionResult C2()
         {
-            ViewBag.x = Url.Content("~\\clothes\\C2.png");
+            ViewBag.Picture = Url.Content("~\\clothes\\C2.png");
             return View();
         }
         public ActionResult C3()
         {
-            ViewBag.x = Url.Content("~\\clothes\\C3.png");
+            ViewBag.Picture = Url.Content("~\\clothes\\C3.png");
             return View();
         }
         public ActionResult C4()
         {
-            ViewBag.x = Url.Content("~\\clothes\\C4.png");
+            ViewBag.Picture = Url.Content("~\\clothes\\C4.png");
             return View();
         }
         public ActionResult C5()
         {
-            ViewBag.x = Url.Content("~\\clothes\\C5.png");
+            ViewBag.Picture = Url.Content("~\\clothes\\C5.png");
             return View();
         }
 
         public ActionResult C6()
         {
-            ViewBag.x = Url.Content("~\\clothes\\C6.png");
+            ViewBag.Picture = Url.Content("~\\clothes\\C6.png");
             return View();
         }
 

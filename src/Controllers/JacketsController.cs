@@ -11,34 +11,34 @@ namespace Girls_Hub.Controllers
         //-----------------Page Items----------------------
         public ActionResult J1()
         {
-            ViewBag.x = Url.Content("~\\jackets\\J1.png");
+            ViewBag.Picture = Url.Content("~\\jackets\\J1.png");
             return View();
         }
 
         public ActionResult J2()
         {
-            ViewBag.x = Url.Content("~\\jackets\\J2.png");
+            ViewBag.Picture = Url.Content("~\\jackets\\J2.png");
             return View();
         }
         public ActionResult J3()
         {
-            ViewBag.x = Url.Content("~\\jackets\\J3.png");
+            ViewBag.Picture = Url.Content("~\\jackets\\J3.png");
             return View();
         }
         public ActionResult J4()
         {
-            ViewBag.x = Url.Content("~\\jackets\\J4.png");
+            ViewBag.Picture = Url.Content("~\\jackets\\J4.png");
             return View();
         }
         public ActionResult J5()
         {
-            ViewBag.x = Url.Content("~\\jackets\\J5.png");
+            ViewBag.Picture = Url.Content("~\\jackets\\J5.png");
             return View();
         }
 
         public ActionResult J6()
         {
-            ViewBag.x = Url.Content("~\\jackets\\J6.png");
+            ViewBag.Picture = Url.Content("~\\jackets\\J6.png");
             return View();
         }
     }

@@ -60,7 +60,7 @@ namespace Girls_Hub.Controllers
             {
                 list.Add(Url.Content("~\\Files\\" + i + ".jpg"));
             }
-            ViewBag.x = list;
+            ViewBag.Pictures = list;
 
             return View(prod.get());
         }

@@ -17,7 +17,7 @@ namespace Girls_Hub.Controllers
 
         public ActionResult W1()
         {
-            ViewBag.x = Url.Content(@"~\watches\W1.png");
+            ViewBag.Picture = Url.Content(@"~\watches\W1.png");
             return View();
         }
 
@@ -25,7 +25,7 @@ namespace Girls_Hub.Controllers
 
         public ActionResult W2()
         {
-            ViewBag.x = Url.Content(@"~\watches\W2.png");
+            ViewBag.Picture = Url.Content(@"~\watches\W2.png");
             return View();
         }
 
@@ -33,7 +33,7 @@ namespace Girls_Hub.Controllers
 
         public ActionResult W3()
         {
-            ViewBag.x = Url.Content(@"~\watches\W3.png");
+            ViewBag.Picture = Url.Content(@"~\watches\W3.png");
             return View();
         }
 
@@ -41,7 +41,7 @@ namespace Girls_Hub.Controllers
 
         public ActionResult W4()
         {
-            ViewBag.x = Url.Content(@"~\watches\W4.png");
+            ViewBag.Picture = Url.Content(@"~\watches\W4.png");
             return View();
         }
 
@@ -49,7 +49,7 @@ namespace Girls_Hub.Controllers
 
         public ActionResult W5()
         {
-            ViewBag.x = Url.Content(@"~\watches\W5.png");
+            ViewBag.Picture = Url.Content(@"~\watches\W5.png");
             return View();
         }
 
@@ -57,7 +57,7 @@ namespace Girls_Hub.Controllers
 
         public ActionResult W6()
         {
-            ViewBag.x = Url.Content(@"~\watches\W6.png");
+            ViewBag.Picture = Url.Content(@"~\watches\W6.png");
             return View();
         }
     }
