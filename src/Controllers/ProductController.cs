@@ -52,8 +52,6 @@ namespace Girls_Hub.Controllers
 
         public ActionResult GetProduct()
         {
-            var myEntities = new Database1Entities7();
-            myEntities.Dispose();
             List<string> list = new List<string>();
 
             for (int i = 0; i < 4; i++)

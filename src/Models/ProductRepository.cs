@@ -9,12 +9,6 @@ namespace Girls_Hub.Models
 {
     public class ProductRepository:IProduct
     {
-        //Entity framework
-        public ProductRepository()
-        {
-            var entity = new Database1Entities7();
-            entity.Dispose();
-        }
         //Adds the new product to the list
         public void save(Product p)
         {
